@@ -661,9 +661,8 @@ namespace EPFManagerLibrary
             }
             else //INSERT
             {
-                // The placeholder @DateofBirth differs in case from the parameter @DateOfBirth.
                 _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text
-                    , @"INSERT INTO Employee ([Name],[Code],[FatherOrHusbandName],FatherOrHusbandFlag,[Age],DateOfBirth,GenderId,MaritalStatusId,[CompanyId],[Salary],[EffectiveStartDate],[EffectiveEndDate],RelieveReasonId,IsPhysicallyDisabled) VALUES(@Name,@Code,@FatherOrHusbandName,@FatherOrHusbandFlag,@Age,@DateofBirth,@GenderId,@MaritalStatusId,@CompanyId,@Salary,@EffectiveStartDate,@EffectiveEndDate,@RelieveReasonId,@IsPhysicallyDisabled)"
+                    , @"INSERT INTO Employee ([Name],[Code],[FatherOrHusbandName],FatherOrHusbandFlag,[Age],DateOfBirth,GenderId,MaritalStatusId,[CompanyId],[Salary],[EffectiveStartDate],[EffectiveEndDate],RelieveReasonId,IsPhysicallyDisabled) VALUES(@Name,@Code,@FatherOrHusbandName,@FatherOrHusbandFlag,@Age,@DateOfBirth,@GenderId,@MaritalStatusId,@CompanyId,@Salary,@EffectiveStartDate,@EffectiveEndDate,@RelieveReasonId,@IsPhysicallyDisabled)"
                     , lstSQLiteParameter.ToArray());
             }
 
@@ -993,7 +992,7 @@ namespace EPFManagerLibrary
             sb.Append(" WHEN P.Id = 1 THEN CMR.AccountNo1Employer ");
             sb.Append(" WHEN P.Id = 2 THEN CMR.AccountNo10");
             sb.Append(" WHEN P.Id = 3 THEN CMR.AccountNo21");
-            sb.Append(" END As EmployeeShareRemitted");
+            sb.Append(" END As EmployerShareRemitted");
 
             sb.Append(" , CASE ");
             sb.Append(" WHEN P.Id = 1 THEN CMR.AccountNo2 ");
@@ -1534,7 +1533,7 @@ namespace EPFManagerLibrary
 
             int index = lstSQLiteParameter.FindIndex(_oSQLiteParameter => _oSQLiteParameter.ParameterName == "@ChallanDate");
             lstSQLiteParameter[index].DbType = DbType.DateTime;
-            lstSQLiteParameter[index].Value = ((string)(lstSQLiteParameter[index].Value) == string.Empty) ? DBNull.Value : lstSQLiteParameter[index].Value;
+            lstSQLiteParameter[index].Value = ((string)(lstSQLiteParameter[index].Value) == string.Empty) ? DBNull.Value : (object)Convert.ToDateTime(lstSQLiteParameter[index].Value);
 
             // The company row is written only when the contribution or method actually changed, so
             // LastUpdatedDate is not touched otherwise. If either stored value is NULL, != gives
@@ -1572,7 +1571,7 @@ namespace EPFManagerLibrary
 
                 int indexPerEmployee = lstSQLiteParameterPerEmployee.FindIndex(_oSQLiteParameter => _oSQLiteParameter.ParameterName == "@EndDate");
                 lstSQLiteParameterPerEmployee[indexPerEmployee].DbType = DbType.DateTime;
-                lstSQLiteParameterPerEmployee[indexPerEmployee].Value = ((string)(lstSQLiteParameterPerEmployee[indexPerEmployee].Value) == string.Empty) ? DBNull.Value : lstSQLiteParameterPerEmployee[indexPerEmployee].Value;
+                lstSQLiteParameterPerEmployee[indexPerEmployee].Value = ((string)(lstSQLiteParameterPerEmployee[indexPerEmployee].Value) == string.Empty) ? DBNull.Value : (object)Convert.ToDateTime(lstSQLiteParameterPerEmployee[indexPerEmployee].Value);
 
                 _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, @"UPDATE Employee SET EffectiveEndDate = @EndDate, RelieveReasonId = @RelieveReasonId, Salary = @Salary, LastUpdatedDate = DATETIME('NOW') Where Id = @Id", lstSQLiteParameterPerEmployee.ToArray());
                 _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, "INSERT INTO EmployeeMonthlySalary (EmployeeId,MONTH,YEAR,Salary,EmployeeEPFShare,EmployerEPFShare,EmployerEPSShare) VALUES (@Id, @Month, @Year, @Salary, @EmployeeEPFShare, @EmployerEPFShare, @EmployerEPSShare)", lstSQLiteParameterPerEmployee.ToArray());
