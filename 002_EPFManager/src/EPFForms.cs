@@ -17,7 +17,7 @@ namespace EPFManager
     {
         // Protected variables to share between the inherited forms
         protected Facade _oFacade;
-        private Database _Database = Database.Undefined;
+        private Database _Database = Database.None;
         protected List<Company> _oCompanies = null;
         protected List<EPFOffice> _oEPFOffices = null;        
         protected List<Contribution> _oContributions = null;        
@@ -140,12 +140,12 @@ namespace EPFManager
                 {
                     switch (Database)
                     {
-                        case Database.MSSQL:
+                        case Database.SQLServer:
                             // Uses Windows authentication against the local server with the
                             // catalog named by the DatabaseName setting.
                             _ConnectionString = @"Data Source=(local)\;Initial Catalog=" + DatabaseName + ";Persist Security Info=True; Integrated Security=True;";
                             break;
-                        case Database.SQLCE:
+                        case Database.SQLite:
                             // For SQL CE the connection points at the .data file in the
                             // application folder.
                             _ConnectionString = @"Data Source=" + DatabaseLocation;                            
@@ -164,12 +164,12 @@ namespace EPFManager
                 {
                     switch (Database)
                     {
-                        case Database.MSSQL:
+                        case Database.SQLServer:
                             // Connects to the master catalog for MSSQL; for SQL CE the same file
                             // as ConnectionString is used.
                             _MasterConnectionString = @"Data Source=(local)\;Initial Catalog=master;Persist Security Info=True; Integrated Security=True;";
                             break;
-                        case Database.SQLCE:
+                        case Database.SQLite:
                             _MasterConnectionString = @"Data Source=" + DatabaseLocation;
                             break;
                     }
@@ -186,10 +186,10 @@ namespace EPFManager
                 {
                     switch (Database)
                     {
-                        case Database.MSSQL:
+                        case Database.SQLServer:
                             _DatabaseLocation = AppDomain.CurrentDomain.BaseDirectory + "\\" + DatabaseName + ".mdf";
                             break;
-                        case Database.SQLCE:
+                        case Database.SQLite:
                             _DatabaseLocation = AppDomain.CurrentDomain.BaseDirectory + "\\" + DatabaseName + ".data";
                             break;
                     }
@@ -227,7 +227,7 @@ namespace EPFManager
         {
             get
             {
-                if (_Database == Database.Undefined)
+                if (_Database == Database.None)
                 {
 
                     // Parsed case-insensitively from the Database setting; a missing or unknown

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EPFManagerLibrary;
-using CustomDataGridView;
 using Microsoft.Reporting.WinForms;
 using EPFManager.Datasets;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using EPFManager.Datasets;
-using EPFManagerLib.BusinessFacade;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 
