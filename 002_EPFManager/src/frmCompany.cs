@@ -287,8 +287,8 @@ namespace EPFManager
                 {
                     this._oCompanies = null;
                     this.BindCompanies(this.ddlCompany);
-                    this.lblError.Text = "Company deleted successfully";
                     this.ClearTextBoxes();
+                    this.lblError.Text = "Company deleted successfully";
                     this.ToggleInputs(true);
                     this.ddlCompany.Focus();
                 }
