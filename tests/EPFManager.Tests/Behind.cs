@@ -155,6 +155,16 @@ namespace EPFManager.Tests
             return new Facade("Data Source=" + Path.Combine(BaseDirectory, "EPFManagerTest.data"), Database.SQLite);
         }
 
+        /// <summary>
+        /// A company made through the data layer, selected on the company screen.
+        /// </summary>
+        public static Company AddAndSelectCompany(frmMain main)
+        {
+            Facade().InsertUpdateCompany(new Company { Name = "Acme Mills", Address1 = "1 Mill Road", City = "Pune", State = "Maharashtra", Address = "1 Mill Road,Pune,Maharashtra", CompanyCode = "42", RegionCode = "MH", OfficeCode = "PUN", EPFCode = "MH/PUN/0000042/000", ContributionId = 1, CalculationMethodId = 1 });
+            SelectCompany(main, "Acme Mills");
+            return Facade().GetAllCompanies().Single();
+        }
+
         public static T Child<T>(frmMain main) where T : Form
         {
             return main.MdiChildren.OfType<T>().Last();
