@@ -121,7 +121,9 @@ namespace EPFManager.Tests
         /// </summary>
         public static void Click(ToolStrip strip, string name)
         {
-            ToolStripItem item = strip.Items.Find(name, true).Single();
+            ToolStripItem item = strip.Items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat((i as ToolStripDropDownItem)?.DropDownItems.Cast<ToolStripItem>() ?? new ToolStripItem[0]))
+                .Single(i => i.Name == name);
             item.PerformClick();
         }
 

@@ -1,65 +1,34 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using EPFManagerLibrary;
 using Xunit;
 
 namespace EPFManager.Tests
 {
     /// <summary>
-    /// The data rules the jobs rest on, through the Facade on a fresh copy of the built database:
-    /// one company with a long-standing employee, a March 2024 joiner and a March 2024 leaver, and
-    /// the March 2024 wages saved as frmWagesEntry sends them.
+    /// The data rules the jobs rest on, through the Facade on a fresh copy of the built database
+    /// holding the sample data.
     /// </summary>
     public class DataAccessTests : IDisposable
     {
         private readonly string _file = Path.GetTempFileName();
         private readonly Facade _facade;
+        private readonly SampleData _data;
         private readonly int _companyId;
-        private readonly Employee _asha, _ravi, _old;
 
         public DataAccessTests()
         {
-            // The program runs in en-GB, and the wages XML carries dates in its short format.
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EPFManager.data"), _file, true);
             _facade = new Facade("Data Source=" + _file, Database.SQLite);
-
-            _facade.InsertUpdateCompany(new Company { Name = "Acme", Address = "1 Road,Pune", EPFCode = "MH/PUN/0000042/000", ContributionId = 1, CalculationMethodId = 1 });
-            _companyId = _facade.GetAllCompanies().Single().Id;
-            _asha = AddEmployee("Asha", new DateTime(2024, 1, 10), null, 20000m);
-            _ravi = AddEmployee("Ravi", new DateTime(2024, 3, 5), null, 10000m);
-            _old = AddEmployee("Old", new DateTime(2023, 6, 1), new DateTime(2024, 3, 20), 8000m);
-
-            string company = "<Company Id=\"" + _companyId + "\" ContributionId=\"1\" CalculationMethodId=\"1\" Total=\"38000\" AccountNo1=\"5754\""
-                + " AccountNo1Employee=\"4560\" AccountNo1Employer=\"1194\" AccountNo2=\"500\" AccountNo10=\"2706\" AccountNo21=\"165\""
-                + " AccountNo22=\"0\" ChallanTotal=\"9125\" ChallanDate=\"" + new DateTime(2024, 4, 10).ToShortDateString() + "\" />";
-            string wages = "<Employees>"
-                + Wage(_asha, "", "", 20000, 2400, 550, 1250)
-                + Wage(_ravi, "", "", 10000, 1200, 367, 833)
-                + Wage(_old, new DateTime(2024, 3, 20).ToShortDateString(), "1", 8000, 960, 277, 666)
-                + "</Employees>";
-            Assert.True(_facade.InsertUpdateEmployeesMonthlyWages(company, wages, 3, 2024));
+            _data = new SampleData(_facade);
+            _companyId = _data.CompanyId;
         }
 
         public void Dispose()
         {
             File.Delete(_file);
-        }
-
-        private Employee AddEmployee(string name, DateTime start, DateTime? end, decimal salary)
-        {
-            _facade.InsertUpdateEmployee(new Employee { CompanyId = _companyId, Name = name, Code = name.Substring(0, 1), FatherOrHusbandName = "F", FatherOrHusbandFlag = "F", GenderId = 1, MaritalStatusId = 1, Salary = salary, EffectiveStartDate = start, EffectiveEndDate = end, RelieveReasonId = end == null ? (int?)null : 1, DateOfBirth = new DateTime(1990, 1, 1) });
-            return _facade.GetEmployees(_companyId).Single(e => e.Name == name);
-        }
-
-        private static string Wage(Employee employee, string endDate, string reason, decimal salary, decimal employeeEPF, decimal employerEPF, decimal employerEPS)
-        {
-            return string.Format(CultureInfo.InvariantCulture, "<Employee Id=\"{0}\" EndDate=\"{1}\" RelieveReasonId=\"{2}\" Salary=\"{3}\" EmployeeEPFShare=\"{4}\" EmployerEPFShare=\"{5}\" EmployerEPSShare=\"{6}\" />",
-                employee.Id, endDate, reason, salary, employeeEPF, employerEPF, employerEPS);
         }
 
         private static DataRow Row(DataTable table, string name)
@@ -135,7 +104,7 @@ namespace EPFManager.Tests
             Assert.Equal("March paid in April 2024", asha[0]["NextMonthYear"]);
             Assert.Equal(DBNull.Value, asha[1]["EmployerContribution"]);
             Assert.Equal(1800m, Convert.ToDecimal(asha[0]["EmployerContribution"]));
-            Assert.Equal(12, _facade.GetForm3AData(_companyId, 2024, _ravi.Id).Tables[0].Rows.Count);
+            Assert.Equal(12, _facade.GetForm3AData(_companyId, 2024, _data.Ravi.Id).Tables[0].Rows.Count);
 
             DataTable form6A = _facade.GetForm6AData(_companyId, 2024).Tables[1];
             Assert.Equal(12, form6A.Rows.Count);
@@ -152,7 +121,7 @@ namespace EPFManager.Tests
         public void SavingAMonthAgainReplacesItsRowsAndSoftDeletesHideRows()
         {
             Assert.True(_facade.InsertUpdateEmployeesMonthlyWages("<Company Id=\"" + _companyId + "\" ContributionId=\"1\" CalculationMethodId=\"2\" Total=\"1\" AccountNo1=\"\" AccountNo1Employee=\"\" AccountNo1Employer=\"\" AccountNo2=\"\" AccountNo10=\"\" AccountNo21=\"\" AccountNo22=\"\" ChallanTotal=\"\" ChallanDate=\"\" />",
-                "<Employees>" + Wage(_asha, "", "", 21000, 2520, 770, 1750) + "</Employees>", 3, 2024));
+                "<Employees>" + SampleData.Wage(_data.Asha, "", "", 21000, 2520, 770, 1750) + "</Employees>", 3, 2024));
             DataSet march = _facade.GetEmployeesMonthlyWages(_companyId, 3, 2024);
             Assert.Equal(2, Convert.ToInt32(march.Tables[0].Rows[0]["CalculationMethodId"]));
             Assert.Equal(2, _facade.GetAllCompanies().Single().CalculationMethodId);
@@ -160,7 +129,7 @@ namespace EPFManager.Tests
             Assert.Equal(21000m, Convert.ToDecimal(Row(march.Tables[1], "Asha")["Salary"]));
             Assert.Equal(DBNull.Value, Row(march.Tables[1], "Ravi")["EntryId"]);
 
-            _facade.DeleteEmployee(_old.Id);
+            _facade.DeleteEmployee(_data.Old.Id);
             Assert.DoesNotContain(_facade.GetEmployees(_companyId), e => e.Name == "Old");
             _facade.InsertUpdateContribution(new Contribution { Name = "Spare", RoundOffDigit = 2 });
             Contribution spare = _facade.GetAllContributions().Single(c => c.Name == "Spare");
@@ -180,7 +149,7 @@ namespace EPFManager.Tests
                 Assert.True(_facade.BackUpDatabase("EPFManager", "Data Source=" + _file, _file, backup));
                 _facade.DeleteCompany(_companyId);
                 Assert.True(_facade.RestoreDatabase("EPFManager", "Data Source=" + _file, backup, _file));
-                Assert.Equal("Acme", _facade.GetAllCompanies().Single().Name);
+                Assert.Equal("Acme Mills", _facade.GetAllCompanies().Single().Name);
             }
             finally
             {
