@@ -73,9 +73,8 @@ namespace EPFManager
 
     private void btnExportToPDF_Click(object sender, EventArgs e)
     {
-      // The file name uses the tag "Form5" even though this screen is Form 10; the month and year
-      // text are joined with no separator.
-      base.ExportToPDF(this.rpvForm10, this.CompanyName + "_Form5_" + this.ddlMonth.Text + this.ddlYear.Text);
+      // The month and year text are joined with no separator.
+      base.ExportToPDF(this.rpvForm10, this.CompanyName + "_Form10_" + this.ddlMonth.Text + this.ddlYear.Text);
     }
 
     /// <summary>

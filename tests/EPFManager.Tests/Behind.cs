@@ -61,7 +61,7 @@ namespace EPFManager.Tests
         /// <summary>
         /// Runs the action while a timer answers each modal box or dialog it opens, in turn: a
         /// message box by the button of that text, a save dialog by typing the path and saving.
-        /// Returns the captions of the boxes answered.
+        /// Returns the captions of the boxes answered, a save dialog's with the name it proposed.
         /// </summary>
         public static List<string> Answer(Action action, params string[] answers)
         {
@@ -79,7 +79,9 @@ namespace EPFManager.Tests
                 string answer = queue.Dequeue();
                 if (box.Text == "Save As")
                 {
-                    box.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer;
+                    ComboBox fileName = box.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    captions[captions.Count - 1] += " " + fileName.Text;
+                    fileName.Text = answer;
                     answer = "Save";
                 }
                 box.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();

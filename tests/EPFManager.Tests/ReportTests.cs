@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ namespace EPFManager.Tests
         private readonly frmMain _main = Behind.OpenMain();
         private readonly SampleData _data;
         private readonly string _file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+        private List<string> _proposed;
 
         public ReportTests()
         {
@@ -47,7 +49,8 @@ namespace EPFManager.Tests
         {
             ToolStrip menu = Behind.Find<ToolStrip>(form, "tlsReportMenu");
             Assert.True(menu.Enabled);
-            Assert.Equal(files.Select(f => "Save As"), Behind.Answer(() => Behind.Click(menu, "btnExportToPDF"), files));
+            _proposed = Behind.Answer(() => Behind.Click(menu, "btnExportToPDF"), files);
+            Assert.All(_proposed, caption => Assert.StartsWith("Save As Acme Mills_Form", caption));
             return File.ReadAllText(files[0]);
         }
 
@@ -74,6 +77,7 @@ namespace EPFManager.Tests
             Assert.Equal(string.Empty, Error(form));
             Behind.Click(Behind.Find<ToolStrip>(form, "tlsReportMenu"), "btnPrint");
             string text = Export(form, _file);
+            Assert.Equal("Save As Acme Mills_" + button.Substring(3) + "_March2024", _proposed.Single());
             Assert.Contains("Month: March 2024", text);
             Assert.Contains("IsWatermarked: True", text);
             Assert.Contains(parameter, text);
