@@ -146,7 +146,7 @@ namespace EPFManager
                             _ConnectionString = @"Data Source=(local)\;Initial Catalog=" + DatabaseName + ";Persist Security Info=True; Integrated Security=True;";
                             break;
                         case Database.SQLite:
-                            // For SQL CE the connection points at the .data file in the
+                            // For SQLite the connection points at the .data file in the
                             // application folder.
                             _ConnectionString = @"Data Source=" + DatabaseLocation;                            
                             break;
@@ -165,7 +165,7 @@ namespace EPFManager
                     switch (Database)
                     {
                         case Database.SQLServer:
-                            // Connects to the master catalog for MSSQL; for SQL CE the same file
+                            // Connects to the master catalog for MSSQL; for SQLite the same file
                             // as ConnectionString is used.
                             _MasterConnectionString = @"Data Source=(local)\;Initial Catalog=master;Persist Security Info=True; Integrated Security=True;";
                             break;
