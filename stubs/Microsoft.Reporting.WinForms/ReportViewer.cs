@@ -27,6 +27,7 @@ namespace Microsoft.Reporting.WinForms
     public class ReportViewer : UserControl
     {
         private readonly TextBox _txtReport = new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill };
+        private DisplayMode _displayMode;
 
         public ReportViewer()
         {
@@ -35,7 +36,6 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public LocalReport LocalReport { get; private set; }
-        public DisplayMode DisplayMode { get; private set; }
         public ZoomMode ZoomMode { get; set; }
         public int ZoomPercent { get; set; }
 
@@ -56,7 +56,7 @@ namespace Microsoft.Reporting.WinForms
 
         public void SetDisplayMode(DisplayMode mode)
         {
-            DisplayMode = mode;
+            _displayMode = mode;
         }
 
         public DialogResult PrintDialog()
