@@ -164,7 +164,7 @@ namespace EPFManager.Tests
         /// </summary>
         public static Company AddAndSelectCompany(frmMain main)
         {
-            Facade().InsertUpdateCompany(new Company { Name = "Acme Mills", Address1 = "1 Mill Road", City = "Pune", State = "Maharashtra", Address = "1 Mill Road,Pune,Maharashtra", CompanyCode = "42", RegionCode = "MH", OfficeCode = "PUN", EPFCode = "MH/PUN/0000042/000", ContributionId = 1, CalculationMethodId = 1 });
+            SampleData.AddCompany(Facade());
             SelectCompany(main, "Acme Mills");
             return Facade().GetAllCompanies().Single();
         }

@@ -22,8 +22,7 @@ namespace EPFManager.Tests
             _facade = facade;
             // The program runs in en-GB, and the wages XML carries dates in its short format.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            _facade.InsertUpdateCompany(new Company { Name = "Acme Mills", Address = "1 Mill Road,Pune", EPFCode = "MH/PUN/0000042/000", ContributionId = 1, CalculationMethodId = 1 });
-            CompanyId = _facade.GetAllCompanies().Single().Id;
+            CompanyId = AddCompany(_facade);
             Asha = AddEmployee("Asha", new DateTime(2024, 1, 10), null, 20000m);
             Ravi = AddEmployee("Ravi", new DateTime(2024, 3, 5), null, 10000m);
             Old = AddEmployee("Old", new DateTime(2023, 6, 1), new DateTime(2024, 3, 20), 8000m);
@@ -37,6 +36,15 @@ namespace EPFManager.Tests
                 + Wage(Old, new DateTime(2024, 3, 20).ToShortDateString(), "1", 8000, 960, 277, 666)
                 + "</Employees>";
             Assert.True(_facade.InsertUpdateEmployeesMonthlyWages(company, wages, 3, 2024));
+        }
+
+        /// <summary>
+        /// The company alone, with the default contribution set and calculation method 1.
+        /// </summary>
+        public static int AddCompany(Facade facade)
+        {
+            facade.InsertUpdateCompany(new Company { Name = "Acme Mills", Address = "1 Mill Road,Pune", EPFCode = "MH/PUN/0000042/000", ContributionId = 1, CalculationMethodId = 1 });
+            return facade.GetAllCompanies().Single().Id;
         }
 
         private Employee AddEmployee(string name, DateTime start, DateTime? end, decimal salary)
