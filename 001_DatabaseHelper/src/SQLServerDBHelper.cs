@@ -9,10 +9,10 @@ namespace DatabaseHelper {
 		private int _CommandTimeout = -1 ;
 
 		public SQLServerDBHelper( string userId, string password, string dataBase, string serverName) {
-			_DBConnStr = "user id=" + userId + ";pwd=" + password + ";initial catalog=" + dataBase + ";data source=" + serverName + ";Persist Security Info=true" ;
+			_DBConnStr = new SqlConnectionStringBuilder { UserID = userId, Password = password, InitialCatalog = dataBase, DataSource = serverName }.ConnectionString ;
 		}
 		public SQLServerDBHelper( string dataBase, string serverName) {
-			_DBConnStr = "Integrated Security=SSPI;initial catalog=" + dataBase + ";data source=" + serverName ;
+			_DBConnStr = new SqlConnectionStringBuilder { IntegratedSecurity = true, InitialCatalog = dataBase, DataSource = serverName }.ConnectionString ;
 		}
 		public SQLServerDBHelper( string conString) {
 			_DBConnStr = conString ;
@@ -43,8 +43,12 @@ namespace DatabaseHelper {
 			cmd.CommandText = spName;
 			cmd.Connection = conn;
 			conn.Open();
-			SqlCommandBuilder.DeriveParameters(cmd);
-			conn.Close();
+			try {
+				SqlCommandBuilder.DeriveParameters(cmd);
+			}
+			finally {
+				conn.Close();
+			}
 			cmd.Parameters.RemoveAt(0);
 			dataParameter = new SqlParameter[cmd.Parameters.Count];
 			cmd.Parameters.CopyTo(dataParameter , 0);
@@ -138,7 +142,7 @@ namespace DatabaseHelper {
 				throw;
 			}
 			finally {
-				if (conn.State != ConnectionState.Closed)
+				if (conn != null && conn.State != ConnectionState.Closed)
 					conn.Close();
 			}
 			return result;
@@ -224,11 +228,11 @@ namespace DatabaseHelper {
 				}
 				result = cmd.ExecuteNonQuery();
 			}
-			catch (SqlException ex) {
-				throw new Exception(ex.Message);
+			catch (SqlException) {
+				throw;
 			}
-			catch (Exception ex) {
-				throw new Exception(ex.Message);
+			catch (Exception) {
+				throw;
 			}
 			return result;
 		}
@@ -308,11 +312,11 @@ namespace DatabaseHelper {
 				}
 				result = cmd.ExecuteNonQuery();
 			}
-			catch (SqlException ex) {
-				throw new Exception(ex.Message);
+			catch (SqlException) {
+				throw;
 			}
-			catch (Exception ex) {
-				throw new Exception(ex.Message);
+			catch (Exception) {
+				throw;
 			}
 			return result;
 		}
@@ -341,6 +345,9 @@ namespace DatabaseHelper {
 		public SqlDataReader ExecuteReader(CommandType commandType, string commandText, params object[] parameterValues) {
 			if(parameterValues != null && parameterValues.Length >= 0) {
 				SqlParameter[] dataParameter = _getSpParameter(commandText) ;
+
+				if (parameterValues.Length != dataParameter.Length)
+					throw new ArgumentException("Parameter count does not match Parameter Value count.");
 
 				int i = 0 ;
 				foreach (SqlParameter d in dataParameter) {
@@ -390,11 +397,11 @@ namespace DatabaseHelper {
 				}
 				dataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 			}
-			catch(SqlException ex) { 
-				throw new Exception(ex.Message); 
-			}
-			catch (Exception ex) { 
-				throw new Exception(ex.Message); 
+			catch { 
+				// No reader takes the connection over, so it is closed here.
+				if (conn != null)
+					conn.Close();
+				throw; 
 			}
 			return dataReader;
 		}
@@ -423,6 +430,9 @@ namespace DatabaseHelper {
 		public object ExecuteScalar(CommandType commandType, string commandText, params object[] parameterValues) {
 			if(parameterValues != null && parameterValues.Length >= 0) {
 				SqlParameter[] dataParameter = _getSpParameter(commandText) ;
+
+				if (parameterValues.Length != dataParameter.Length)
+					throw new ArgumentException("Parameter count does not match Parameter Value count.");
 
 				int i = 0 ;
 				foreach (IDataParameter d in dataParameter) {
@@ -472,14 +482,14 @@ namespace DatabaseHelper {
 				}
 				result = cmd.ExecuteScalar();
 			}
-			catch(SqlException ex) { 
-				throw new Exception(ex.Message); 
+			catch(SqlException) { 
+				throw; 
 			}
-			catch (Exception ex) { 
-				throw new Exception(ex.Message); 
+			catch (Exception) { 
+				throw; 
 			}
 			finally {
-				if (conn.State != ConnectionState.Closed) {
+				if (conn != null && conn.State != ConnectionState.Closed) {
 					conn.Close();
 				}
 			}
@@ -523,7 +533,7 @@ namespace DatabaseHelper {
 		///</summary>
 		///<param name="commandType">SQL 命令類型</param> 
 		///<param name="commandText">SQL 命令或處理程序。</param> 
-		///<param name="expresson">where की expression</param> 
+		///<param name="expresson">where की expression; for a stored procedure, its one parameter value</param> 
 		public DataSet Fill(CommandType commandType, string commandText, string expresson) {
 			if(commandType != CommandType.StoredProcedure) {
 				if(expresson != null && expresson != string.Empty) {
@@ -541,7 +551,7 @@ namespace DatabaseHelper {
 				}
 			}
 			else
-				return Fill(commandType, commandText);
+				return Fill(commandType, commandText, new object[] { expresson });
 		}
 		///<summary>
 		///執行一DataSet 物件。
@@ -552,6 +562,9 @@ namespace DatabaseHelper {
 		public DataSet Fill(CommandType commandType, string commandText, params object[] parameterValues ) {
 			if(parameterValues != null && parameterValues.Length >= 0) {
 				SqlParameter[] dataParameter = _getSpParameter(commandText) ;
+
+				if (parameterValues.Length != dataParameter.Length)
+					throw new ArgumentException("Parameter count does not match Parameter Value count.");
 
 				int i = 0 ;
 				foreach (SqlParameter d in dataParameter) {
@@ -644,6 +657,9 @@ namespace DatabaseHelper {
 			if(parameterValues != null && parameterValues.Length >= 0) {
 				SqlParameter[] dataParameter = _getSpParameter(commandText) ;
 
+				if (parameterValues.Length != dataParameter.Length)
+					throw new ArgumentException("Parameter count does not match Parameter Value count.");
+
 				int i = 0 ;
 				foreach (SqlParameter d in dataParameter) {
 					d.Value = parameterValues[i];
@@ -706,7 +722,7 @@ namespace DatabaseHelper {
 				throw ex;
 			}
 			finally {
-				if (conn.State != ConnectionState.Closed)
+				if (conn != null && conn.State != ConnectionState.Closed)
 					conn.Close();
 			}
 			return dataSet;
@@ -746,7 +762,7 @@ namespace DatabaseHelper {
 				throw ;
 			}
 			finally {
-				if (conn.State != ConnectionState.Closed)
+				if (conn != null && conn.State != ConnectionState.Closed)
 					conn.Close();
 			}
 		}

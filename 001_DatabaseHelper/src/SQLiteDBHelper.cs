@@ -430,7 +430,8 @@ namespace DatabaseHelper
                 dbCommand.Connection = dbConnection;
 
                 // The connection must stay open after this method returns, because the reader
-                // pulls rows from it. That is why there is no finally block that closes it.
+                // pulls rows from it. That is why there is no finally block that closes it; only a
+                // failure closes it.
                 if (dbConnection.State == ConnectionState.Closed) dbConnection.Open(); // 開啟資料連線
 
                 dbCommand.CommandType = commandType;
@@ -458,10 +459,13 @@ namespace DatabaseHelper
             }
             catch (SQLiteException ex)
             {
+                // No reader took the connection over, so it is closed here.
+                if (dbConnection != null) dbConnection.Close();
                 throw (new System.Exception(ex.Message));
             }
             catch (System.Exception ex)
             {
+                if (dbConnection != null) dbConnection.Close();
                 throw (new System.Exception(ex.Message));
             }
 

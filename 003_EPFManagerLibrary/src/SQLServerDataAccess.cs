@@ -85,7 +85,7 @@ namespace EPFManagerLibrary
         private List<Contribution> BuildContributions()
         {
             List<Contribution> lstContribution = new List<Contribution>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -165,7 +165,7 @@ namespace EPFManagerLibrary
         private List<Company> BuildCompanies()
         {
             List<Company> lstCompany = new List<Company>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -248,7 +248,7 @@ namespace EPFManagerLibrary
         private List<Employee> BuildEmployees()
         {
             List<Employee> lstEmployee = new List<Employee>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -329,7 +329,7 @@ namespace EPFManagerLibrary
         private List<NameValueCode> BuildNameValueCode()
         {
             List<NameValueCode> lNameValueCode = new List<NameValueCode>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -362,7 +362,7 @@ namespace EPFManagerLibrary
         private List<NameValue> BuildNameValue()
         {
             List<NameValue> lNameValueCode = new List<NameValue>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -388,7 +388,7 @@ namespace EPFManagerLibrary
         private List<EPFOffice> BuildEPFOffices()
         {
             List<EPFOffice> lOffices = new List<EPFOffice>();
-            if (_oSqlDataReader != null && _oSqlDataReader.HasRows)
+            if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
@@ -809,10 +809,10 @@ namespace EPFManagerLibrary
             string safeDestinationPath = (destinationPath ?? string.Empty).Replace("'", "''");
             // The batch switches to master first, so the target database is not the current
             // database of this session. SINGLE_USER WITH ROLLBACK IMMEDIATE disconnects other
-            // sessions and rolls back their open transactions before the backup. NOINIT appends a
-            // new backup set to an existing file instead of overwriting it. STATS = 10 reports
+            // sessions and rolls back their open transactions before the backup. INIT overwrites
+            // the backup sets already in the file, so it holds this one alone. STATS = 10 reports
             // progress every 10 percent. The last statement returns the database to MULTI_USER.
-            this._oSQLServerDBHelper.ExecuteNonQuery("USE master; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Single_User WITH Rollback Immediate; " + "BACKUP DATABASE [" + safeDatabaseName + "] TO DISK = N'" + safeDestinationPath + ".bak' WITH NOFORMAT, NOINIT,  SKIP, NOREWIND, NOUNLOAD,  STATS = 10; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Multi_User");
+            this._oSQLServerDBHelper.ExecuteNonQuery("USE master; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Single_User WITH Rollback Immediate; " + "BACKUP DATABASE [" + safeDatabaseName + "] TO DISK = N'" + safeDestinationPath + ".bak' WITH NOFORMAT, INIT,  SKIP, NOREWIND, NOUNLOAD,  STATS = 10; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Multi_User");
             return true;
         }
 
@@ -829,8 +829,8 @@ namespace EPFManagerLibrary
             string safeDatabaseName = (databaseName ?? string.Empty).Replace("]", "]]");
             string safeSourcePath = (sourcePath ?? string.Empty).Replace("'", "''");
             // Restoring needs exclusive access, hence the switch to master and SINGLE_USER first.
-            // FILE = 1 selects the first backup set in the file, even when later backups have been
-            // appended to it. The database is set back to MULTI_USER at the end.
+            // FILE = 1 selects the first backup set in the file, the only one that BackUpDatabase
+            // leaves there. The database is set back to MULTI_USER at the end.
             this._oSQLServerDBHelper.ExecuteNonQuery("USE master; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Single_User WITH Rollback Immediate; " + "RESTORE DATABASE [" + safeDatabaseName + "] FROM DISK = N'" + safeSourcePath + "' WITH  FILE = 1,  NOUNLOAD,  STATS = 10; " + "ALTER DATABASE [" + safeDatabaseName + "] SET Multi_User");
             return true;
         }

@@ -129,7 +129,7 @@ namespace EPFManagerLibrary
         #region IDataAccess Members
         /// <summary>
         /// Reads every row of the current shared reader into objects. A NULL column keeps the
-        /// property's default. The reader is closed only when it had rows.
+        /// property's default. The reader is closed afterwards, whether or not it had rows.
         /// </summary>
         private List<Contribution> BuildContributions()
         {
@@ -187,10 +187,8 @@ namespace EPFManagerLibrary
 
                         lContribution.Add(moContribution);
                     }
-
-                    // An empty reader is not closed here.
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lContribution;
@@ -257,8 +255,8 @@ namespace EPFManagerLibrary
 
                         lCompany.Add(moCompany);
                     }
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lCompany;
@@ -321,8 +319,8 @@ namespace EPFManagerLibrary
 
                         lEmployee.Add(moEmployee);
                     }
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lEmployee;
@@ -350,8 +348,8 @@ namespace EPFManagerLibrary
 
                         lNameValue.Add(oNameValue);
                     }
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lNameValue;
@@ -376,8 +374,8 @@ namespace EPFManagerLibrary
 
                         lNameValue.Add(oNameValue);
                     }
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lNameValue;
@@ -411,8 +409,8 @@ namespace EPFManagerLibrary
 
                         lEPFOffice.Add(oEPFOffice);
                     }
-                    _oSQLiteDataReader.Close();
                 }
+                _oSQLiteDataReader.Close();
             }
 
             return lEPFOffice;
@@ -1535,46 +1533,61 @@ namespace EPFManagerLibrary
             lstSQLiteParameter[index].DbType = DbType.DateTime;
             lstSQLiteParameter[index].Value = ((string)(lstSQLiteParameter[index].Value) == string.Empty) ? DBNull.Value : (object)Convert.ToDateTime(lstSQLiteParameter[index].Value);
 
-            // The company row is written only when the contribution or method actually changed, so
-            // LastUpdatedDate is not touched otherwise. If either stored value is NULL, != gives
-            // NULL and the row is not updated.
-            _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, @"UPDATE Company SET ContributionId = @ContributionId, CalculationMethodId = @CalculationMethodId, LastUpdatedDate = DATETIME('NOW') Where Id = @Id And (ContributionId != @ContributionId OR CalculationMethodId != @CalculationMethodId )", lstSQLiteParameter.ToArray());
-
-            // The month's remittance is replaced by deleting it and inserting a new row. Saving
-            // the same month twice therefore leaves one row, and a soft-deleted row for the month
-            // is removed as well.
-            _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, "DELETE FROM CompanyMonthlyRemittance WHERE CompanyId = @Id And Month = @Month And Year = @Year", lstSQLiteParameter.ToArray());
-
-            _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, "INSERT INTO CompanyMonthlyRemittance (CompanyId,ContributionId,CalculationMethodId,MONTH,YEAR,ChallanDate,Total,AccountNo1,AccountNo1Employee,AccountNo1Employer,AccountNo2,AccountNo10,AccountNo21,AccountNo22,ChallanTotal) VALUES (@Id, @ContributionId,@CalculationMethodId,@Month,@Year, @ChallanDate, @Total, @AccountNo1, @AccountNo1Employee, @AccountNo1Employer, @AccountNo2, @AccountNo10, @AccountNo21, @AccountNo22, @ChallanTotal)", lstSQLiteParameter.ToArray());
-
-            // All salary rows of this company's employees for the month are deleted, including
-            // inactive employees. Only the employees in wagesXML are inserted again, so anyone
-            // missing from the XML loses their entry for the month.
-            _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, "DELETE FROM EmployeeMonthlySalary WHERE EmployeeId In (SELECT E.Id FROM Employee E INNER JOIN Company C On C.Id = E.CompanyId And C.Id = @Id) And Month = @Month And Year = @Year", lstSQLiteParameter.ToArray());
-
-            XmlDocument docEmployees = new XmlDocument();
-            docEmployees.XmlResolver = null;
-            docEmployees.LoadXml(wagesXML);
-            // Each child element is one employee. Its attributes become parameters named "@" plus
-            // the attribute name, so the attribute names must match the SQL placeholders below.
-            foreach (XmlNode oEmployee in docEmployees.DocumentElement.ChildNodes)
+            // Every write of the save runs in one transaction, so a failure part way leaves the
+            // month as it was.
+            SQLiteConnection oSQLiteConnection = new SQLiteConnection(_ConnectionString);
+            oSQLiteConnection.Open();
+            SQLiteTransaction oSQLiteTransaction = oSQLiteConnection.BeginTransaction();
+            try
             {
-                List<SQLiteParameter> lstSQLiteParameterPerEmployee = new List<SQLiteParameter>();
+                // The company row is written only when the contribution or method actually changed, so
+                // LastUpdatedDate is not touched otherwise. If either stored value is NULL, != gives
+                // NULL and the row is not updated.
+                _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, @"UPDATE Company SET ContributionId = @ContributionId, CalculationMethodId = @CalculationMethodId, LastUpdatedDate = DATETIME('NOW') Where Id = @Id And (ContributionId != @ContributionId OR CalculationMethodId != @CalculationMethodId )", lstSQLiteParameter.ToArray());
 
-                foreach (XmlAttribute oAttribute in oEmployee.Attributes)
+                // The month's remittance is replaced by deleting it and inserting a new row. Saving
+                // the same month twice therefore leaves one row, and a soft-deleted row for the month
+                // is removed as well.
+                _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, "DELETE FROM CompanyMonthlyRemittance WHERE CompanyId = @Id And Month = @Month And Year = @Year", lstSQLiteParameter.ToArray());
+
+                _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, "INSERT INTO CompanyMonthlyRemittance (CompanyId,ContributionId,CalculationMethodId,MONTH,YEAR,ChallanDate,Total,AccountNo1,AccountNo1Employee,AccountNo1Employer,AccountNo2,AccountNo10,AccountNo21,AccountNo22,ChallanTotal) VALUES (@Id, @ContributionId,@CalculationMethodId,@Month,@Year, @ChallanDate, @Total, @AccountNo1, @AccountNo1Employee, @AccountNo1Employer, @AccountNo2, @AccountNo10, @AccountNo21, @AccountNo22, @ChallanTotal)", lstSQLiteParameter.ToArray());
+
+                // All salary rows of this company's employees for the month are deleted, including
+                // inactive employees. Only the employees in wagesXML are inserted again, so anyone
+                // missing from the XML loses their entry for the month.
+                _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, "DELETE FROM EmployeeMonthlySalary WHERE EmployeeId In (SELECT E.Id FROM Employee E INNER JOIN Company C On C.Id = E.CompanyId And C.Id = @Id) And Month = @Month And Year = @Year", lstSQLiteParameter.ToArray());
+
+                XmlDocument docEmployees = new XmlDocument();
+                docEmployees.XmlResolver = null;
+                docEmployees.LoadXml(wagesXML);
+                // Each child element is one employee. Its attributes become parameters named "@" plus
+                // the attribute name, so the attribute names must match the SQL placeholders below.
+                foreach (XmlNode oEmployee in docEmployees.DocumentElement.ChildNodes)
                 {
-                    AddParameter(lstSQLiteParameterPerEmployee, "@" + oAttribute.Name, ParameterDirection.Input, oAttribute.Value);
+                    List<SQLiteParameter> lstSQLiteParameterPerEmployee = new List<SQLiteParameter>();
+
+                    foreach (XmlAttribute oAttribute in oEmployee.Attributes)
+                    {
+                        AddParameter(lstSQLiteParameterPerEmployee, "@" + oAttribute.Name, ParameterDirection.Input, oAttribute.Value);
+                    }
+
+                    AddParameter(lstSQLiteParameterPerEmployee, "@Month", ParameterDirection.Input, month.ToString());
+                    AddParameter(lstSQLiteParameterPerEmployee, "@Year", ParameterDirection.Input, year.ToString());
+
+                    int indexPerEmployee = lstSQLiteParameterPerEmployee.FindIndex(_oSQLiteParameter => _oSQLiteParameter.ParameterName == "@EndDate");
+                    lstSQLiteParameterPerEmployee[indexPerEmployee].DbType = DbType.DateTime;
+                    lstSQLiteParameterPerEmployee[indexPerEmployee].Value = ((string)(lstSQLiteParameterPerEmployee[indexPerEmployee].Value) == string.Empty) ? DBNull.Value : (object)Convert.ToDateTime(lstSQLiteParameterPerEmployee[indexPerEmployee].Value);
+
+                    _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, @"UPDATE Employee SET EffectiveEndDate = @EndDate, RelieveReasonId = @RelieveReasonId, Salary = @Salary, LastUpdatedDate = DATETIME('NOW') Where Id = @Id", lstSQLiteParameterPerEmployee.ToArray());
+                    _oSQLiteDBHelper.ExecuteNonQuery(oSQLiteTransaction, CommandType.Text, "INSERT INTO EmployeeMonthlySalary (EmployeeId,MONTH,YEAR,Salary,EmployeeEPFShare,EmployerEPFShare,EmployerEPSShare) VALUES (@Id, @Month, @Year, @Salary, @EmployeeEPFShare, @EmployerEPFShare, @EmployerEPSShare)", lstSQLiteParameterPerEmployee.ToArray());
                 }
 
-                AddParameter(lstSQLiteParameterPerEmployee, "@Month", ParameterDirection.Input, month.ToString());
-                AddParameter(lstSQLiteParameterPerEmployee, "@Year", ParameterDirection.Input, year.ToString());
-
-                int indexPerEmployee = lstSQLiteParameterPerEmployee.FindIndex(_oSQLiteParameter => _oSQLiteParameter.ParameterName == "@EndDate");
-                lstSQLiteParameterPerEmployee[indexPerEmployee].DbType = DbType.DateTime;
-                lstSQLiteParameterPerEmployee[indexPerEmployee].Value = ((string)(lstSQLiteParameterPerEmployee[indexPerEmployee].Value) == string.Empty) ? DBNull.Value : (object)Convert.ToDateTime(lstSQLiteParameterPerEmployee[indexPerEmployee].Value);
-
-                _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, @"UPDATE Employee SET EffectiveEndDate = @EndDate, RelieveReasonId = @RelieveReasonId, Salary = @Salary, LastUpdatedDate = DATETIME('NOW') Where Id = @Id", lstSQLiteParameterPerEmployee.ToArray());
-                _oSQLiteDBHelper.ExecuteNonQuery(CommandType.Text, "INSERT INTO EmployeeMonthlySalary (EmployeeId,MONTH,YEAR,Salary,EmployeeEPFShare,EmployerEPFShare,EmployerEPSShare) VALUES (@Id, @Month, @Year, @Salary, @EmployeeEPFShare, @EmployerEPFShare, @EmployerEPSShare)", lstSQLiteParameterPerEmployee.ToArray());
+                oSQLiteTransaction.Commit();
+            }
+            finally
+            {
+                // Closing without a commit rolls the transaction back.
+                oSQLiteConnection.Close();
             }
 
             return true;

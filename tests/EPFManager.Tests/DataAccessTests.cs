@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using DatabaseHelper;
 using EPFManagerLibrary;
 using Xunit;
 
@@ -138,6 +142,54 @@ namespace EPFManager.Tests
             Assert.DoesNotContain(_facade.GetAllContributions(), c => c.Name == "Spare");
             _facade.DeleteCompany(_companyId);
             Assert.Empty(_facade.GetAllCompanies());
+        }
+
+        [Fact]
+        public void ASaveThatFailsOnALaterEmployeeLeavesTheMonthAsItWas()
+        {
+            string company = "<Company Id=\"" + _companyId + "\" ContributionId=\"1\" CalculationMethodId=\"1\" Total=\"1\" AccountNo1=\"\" AccountNo1Employee=\"\" AccountNo1Employer=\"\" AccountNo2=\"\" AccountNo10=\"\" AccountNo21=\"\" AccountNo22=\"\" ChallanTotal=\"1\" ChallanDate=\"\" />";
+            string wages = "<Employees>" + SampleData.Wage(_data.Asha, "", "", 21000, 2520, 770, 1750) + SampleData.Wage(_data.Old, "31/02/2024", "1", 8000, 960, 277, 666) + "</Employees>";
+            Assert.ThrowsAny<Exception>(() => _facade.InsertUpdateEmployeesMonthlyWages(company, wages, 3, 2024));
+
+            DataSet march = _facade.GetEmployeesMonthlyWages(_companyId, 3, 2024);
+            Assert.Equal(9125m, Convert.ToDecimal(march.Tables[0].Rows[0]["ChallanTotal"]));
+            Assert.Equal(20000m, Convert.ToDecimal(Row(march.Tables[1], "Asha")["Salary"]));
+            Assert.NotEqual(DBNull.Value, Row(march.Tables[1], "Ravi")["EntryId"]);
+        }
+
+        [Fact]
+        public void AReadThatFailsClosesItsConnection()
+        {
+            string empty = Path.GetTempFileName();
+            HashSet<object> open = new HashSet<object>();
+            SQLiteConnectionEventHandler track = (sender, e) =>
+            {
+                if (e.EventType == SQLiteConnectionEventType.Opened)
+                    open.Add(sender);
+                if (e.EventType == SQLiteConnectionEventType.Closed)
+                    open.Remove(sender);
+            };
+            SQLiteConnection.Changed += track;
+            try
+            {
+                // The database file has no tables yet.
+                Assert.ThrowsAny<Exception>(() => new Facade("Data Source=" + empty, Database.SQLite).GetAllCompanies());
+                Assert.Empty(open);
+            }
+            finally
+            {
+                SQLiteConnection.Changed -= track;
+                File.Delete(empty);
+            }
+        }
+
+        [Fact]
+        public void SqlServerLoginPartsStayWholeInTheConnectionString()
+        {
+            SqlConnectionStringBuilder built = new SqlConnectionStringBuilder(new SQLServerDBHelper("clerk", "pa;ss=1", "EPFManager", "office").ConnectionString);
+            Assert.Equal("pa;ss=1", built.Password);
+            Assert.Equal("EPFManager", built.InitialCatalog);
+            Assert.False(built.PersistSecurityInfo);
         }
 
         [Fact]
