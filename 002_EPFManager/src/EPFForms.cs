@@ -34,7 +34,7 @@ namespace EPFManager
         private string _MasterConnectionString = string.Empty;
         private string _DatabaseName = string.Empty;
         private string _DatabaseLocation = string.Empty;
-        private string _Culture = "en-GB";
+        private string _Culture = string.Empty;
 
         private SaveFileDialog sfdExportToPDF;
         protected DataSet _oEmployeeWagesData;
@@ -57,8 +57,7 @@ namespace EPFManager
             this.Controls.Add(btnHiddenCancel);
             this.CancelButton = btnHiddenCancel;
             this.Font = new Font("Tahoma", 9F);
-            // Culture is read before any setting is loaded; since _Culture starts as "en-GB", the
-            // configured Culture setting is never consulted here.
+            // The thread follows the configured Culture setting.
             Thread.CurrentThread.CurrentCulture = new CultureInfo(Culture);
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(Culture);          
         }
@@ -583,6 +582,7 @@ namespace EPFManager
                     MessageBox.Show("Selected file is already open, please close the file and try to export it again.");
                 }
             }
+            sfdExportToPDF.Dispose();
         }
 
         private void CleanUpObjects()
@@ -668,9 +668,10 @@ namespace EPFManager
 
                 if (units > 0 || tens > 0)
                 {
-                    // "and" goes after a hundred and before the last group's tens and units, so
-                    // 105 gives "One Hundred and Five" and 1005 gives "One Thousand and Five".
-                    if (hundreds > 0 || i == 0)
+                    // "and" goes after a hundred and before the last group's tens and units when
+                    // a higher group came first, so 105 gives "One Hundred and Five", 1005 gives
+                    // "One Thousand and Five" and 5 gives "Five".
+                    if (hundreds > 0 || (i == 0 && first2digits > 0))
                         text.Append("and ");
 
                     if (tens == 0)

@@ -277,10 +277,6 @@ namespace EPFManager
             // Clears the designer placeholder text so the labels start out blank.
             lblMessage.Text = string.Empty;
             lblRestoreMessage.Text = string.Empty;
-            // The DoWork handlers read text boxes and set labels from the worker thread; this
-            // turns off the check that would otherwise throw for those calls. The setting is
-            // static, so it applies to every control in the process.
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
         #endregion
 
@@ -317,7 +313,11 @@ namespace EPFManager
             // RunWorkerAsync throws if the worker is still running, so clicks during a backup are
             // ignored.
             if(!this.bgwBackup.IsBusy) {
-                this.bgwBackup.RunWorkerAsync();
+                // The screen is read and the label set here, on the UI thread; the worker only
+                // copies the file. An empty folder box gives "\name.bak", which resolves to the
+                // root of the current drive.
+                this.lblMessage.Text = "Backingup the data, Please wait...";
+                this.bgwBackup.RunWorkerAsync(this.txtFolderName.Text + "\\" + this.txtBackupName.Text + ".bak");
             }
         }
 
@@ -337,7 +337,8 @@ namespace EPFManager
         private void btnRestore_Click(object sender, EventArgs e) {
             // Same guard as for backup, so clicks during a restore are ignored.
             if(!this.bgwRestore.IsBusy) {
-                this.bgwRestore.RunWorkerAsync();
+                this.lblRestoreMessage.Text = "Restoring the data, Please wait...";
+                this.bgwRestore.RunWorkerAsync(this.txtBackupFile.Text);
             }
         }
         #endregion
@@ -348,8 +349,7 @@ namespace EPFManager
         /// Introduced in Ver.1.0.2
         /// </summary>
         private void bgwRestore_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
-            this.lblRestoreMessage.Text = "Restoring the data, Please wait...";
-            this.RestoreDatabase(this.txtBackupFile.Text);
+            this.RestoreDatabase((string)e.Argument);
         }
 
         /// <summary>
@@ -369,10 +369,7 @@ namespace EPFManager
         /// Introduced in Ver.1.0.2
         /// </summary>
         private void bgwBackup_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
-            this.lblMessage.Text = "Backingup the data, Please wait...";
-            // An empty folder box gives "\name.bak", which resolves to the root of the current
-            // drive.
-            this.BackupDatabase(this.txtFolderName.Text + "\\" + this.txtBackupName.Text + ".bak");
+            this.BackupDatabase((string)e.Argument);
         }
 
         /// <summary>

@@ -288,6 +288,7 @@ namespace EPFManager
                     this._oCompanies = null;
                     this.BindCompanies(this.ddlCompany);
                     this.ClearTextBoxes();
+                    this.BindTextBoxes();
                     this.lblError.Text = "Company deleted successfully";
                     this.ToggleInputs(true);
                     this.ddlCompany.Focus();
@@ -523,8 +524,9 @@ namespace EPFManager
             this.ddlCalculationMethod.Enabled = !isReadOnly;
             this.dtpDOC.Enabled = !isReadOnly;
             this.dtpPension.Enabled = !isReadOnly;
-            this.btnEdit.Enabled = isReadOnly;
-            this.btnDelete.Enabled = isReadOnly;
+            // With no company in the list there is nothing to edit or delete.
+            this.btnEdit.Enabled = isReadOnly && this.ddlCompany.Items.Count > 0;
+            this.btnDelete.Enabled = isReadOnly && this.ddlCompany.Items.Count > 0;
             this.btnSave.Enabled = !isReadOnly;
             this.imgHelpCalculationMethod.Enabled = !isReadOnly;
         }

@@ -88,7 +88,8 @@ namespace EPFManager
                 return;
             }
 
-            if (txtSalary.Text.Trim() == string.Empty)
+            decimal salary;
+            if (!decimal.TryParse(txtSalary.Text.Trim(), out salary))
             {
                 lblErrorMessage.Text = "Please enter the Salary";
                 txtSalary.Focus();
@@ -99,10 +100,9 @@ namespace EPFManager
             // stores no end date and no relieve reason.
             if (dtpEndDate.Checked)
             {
-                // The end date must be strictly later than the start date, so the same value is
-                // rejected. Value includes the time of day, so two equal-looking dates can still
-                // compare unequal.
-                if (dtpEndDate.Value.CompareTo(dtpStartDate.Value) <= 0)
+                // The end date must be strictly later than the start date, so the same day is
+                // rejected. Only the dates are compared, not the pickers' times of day.
+                if (dtpEndDate.Value.Date.CompareTo(dtpStartDate.Value.Date) <= 0)
                 {
                     lblErrorMessage.Text = "End Date should be greater than Start Date";
                     dtpEndDate.Focus();
@@ -173,7 +173,7 @@ namespace EPFManager
                     BindEmployees(ddlEmployee);
                     if (ddlEmployee.Items.Count > 0)
                     {
-                        ClearTextBoxes();
+                        BindTextBoxes();
                         ToggleInputs(true);
                         ddlEmployee.Focus();
                     }

@@ -33,9 +33,6 @@ namespace EPFManager
             InitializeComponent();
             this.MdiParent = parent;
             this.frmMain = parent;
-            // The designer also attaches this handler, so Load runs it twice and the data is
-            // fetched twice.
-            this.Load += new EventHandler(this.frmForm5_Load);
         }
 
         /// <summary>

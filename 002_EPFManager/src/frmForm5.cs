@@ -22,8 +22,6 @@ namespace EPFManager
 
             this.MdiParent = parent;
             this.frmMain = parent;
-
-            this.Load += new EventHandler(frmForm5_Load);
         }
 
         private void frmForm5_Load(object sender, EventArgs e)

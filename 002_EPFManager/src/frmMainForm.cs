@@ -88,7 +88,8 @@ namespace EPFManager
         ~frmMain()
         {
             this.DisposeLicense();
-            this.Dispose( true );
+            // Only unmanaged resources may be released on the finalizer thread.
+            this.Dispose( false );
         }
 
         /// <summary>

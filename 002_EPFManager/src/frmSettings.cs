@@ -183,7 +183,7 @@ namespace EPFManager
                     // because there is nothing left to show.
                     if (ddlContribution.Items.Count > 0)
                     {
-                        ClearTextBoxes();
+                        BindTextBoxes();
                         ToggleInputs(true);
                         ddlContribution.Focus();
                     }

@@ -515,6 +515,8 @@ namespace EPFManager
             else
             {
                 lblSavedNotSavedMessage.Text = "Employee information not available";
+                // Back to the header row alone, so no loop looks for the removed rows.
+                tblWagesEntry.RowCount = 1;
                 btnSave.Enabled = false;
                 tblWagesEntry.Visible = false;
                 grbTotals.Enabled = false;

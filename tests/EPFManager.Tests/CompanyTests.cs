@@ -71,6 +71,14 @@ namespace EPFManager.Tests
                 Behind.SelectCompany(main, "Acme Mills");
                 Assert.Equal("Acme Mills", Behind.Find<Label>(main, "lblCompany").Text);
                 Assert.Equal(acme.Id.ToString(), Behind.Find<Label>(main, "lblCompanyId").Text);
+
+                // Once the last company is gone there is nothing left to delete.
+                Behind.Click(main.tlsMainMenu, "btnCompany");
+                Button delete = Behind.Find<Button>(Behind.Child<frmCompany>(main), "btnDelete");
+                Assert.Equal(new[] { "Confirm Delete" }, Behind.Answer(delete.PerformClick, "Yes"));
+                Assert.Empty(Behind.Facade().GetAllCompanies());
+                Assert.Equal(string.Empty, Behind.Find<Label>(main, "lblCompanyId").Text);
+                Assert.False(delete.Enabled);
             }
             finally
             {

@@ -26,8 +26,11 @@ namespace EPFManager.Tests
                 save.PerformClick();
                 Assert.Equal("Please enter the Employee Name", message.Text);
                 Behind.Find<TextBox>(form, "txtEmployeeName").Text = "Asha Rao";
-                Behind.Find<TextBox>(form, "txtSalary").Text = "20000";
                 Behind.Find<TextBox>(form, "txtCode").Text = "101";
+                Behind.Find<TextBox>(form, "txtSalary").Text = ".";
+                save.PerformClick();
+                Assert.Equal("Please enter the Salary", message.Text);
+                Behind.Find<TextBox>(form, "txtSalary").Text = "20000";
                 Behind.Find<DateTimePicker>(form, "dtpStartDate").Value = new DateTime(2024, 1, 10);
                 DateTimePicker birth = Behind.Find<DateTimePicker>(form, "dtpDOB");
                 birth.Checked = true;

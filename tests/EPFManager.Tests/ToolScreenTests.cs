@@ -27,9 +27,12 @@ namespace EPFManager.Tests
                 Assert.Equal(DateTime.Now.ToString("dddd_dd_MMMM_yyyy"), Behind.Find<TextBox>(form, "txtBackupName").Text);
                 Behind.Find<TextBox>(form, "txtFolderName").Text = folder;
                 Behind.Find<TextBox>(form, "txtBackupName").Text = "snapshot";
+                // The worker must leave the screen's controls alone, as Windows Forms requires.
+                Control.CheckForIllegalCrossThreadCalls = true;
                 Behind.Find<Button>(form, "btnBackupToFile").PerformClick();
                 Label message = Behind.Find<Label>(form, "lblMessage");
-                Behind.Pump(() => message.Text == "Backup Successful!");
+                Behind.Pump(() => message.Text != string.Empty && !message.Text.EndsWith("Please wait..."));
+                Assert.Equal("Backup Successful!", message.Text);
                 string backup = Path.Combine(folder, "snapshot.bak");
                 Assert.True(File.Exists(backup));
 

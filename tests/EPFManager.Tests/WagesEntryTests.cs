@@ -74,6 +74,11 @@ namespace EPFManager.Tests
                 Assert.Equal(new DateTime(2024, 3, 25), ((DateTimePicker)grid.GetControlFromPosition(5, 2)).Value.Date);
                 Assert.Equal(1, ((ComboBox)grid.GetControlFromPosition(6, 2)).SelectedValue);
 
+                // A month before anyone joined has no rows to fill.
+                Behind.Find<ComboBox>(form, "ddlYear").SelectedValue = 2023;
+                Assert.Equal("Employee information not available", Behind.Find<Label>(form, "lblSavedNotSavedMessage").Text);
+                Assert.False(Behind.Find<Button>(form, "btnSave").Enabled);
+
                 DataTable saved = facade.GetEmployeesMonthlyWages(company.Id, 3, 2024).Tables[1];
                 Assert.Equal(1150m, Convert.ToDecimal(saved.Rows[0]["EmployerEPFShare"]));
             }
