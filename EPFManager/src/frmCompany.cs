@@ -185,7 +185,7 @@ namespace EPFManager
             // Remember which company was being edited before the rebind below, so the main
             // window's caption can be refreshed if it names this company. An enabled list means
             // edit mode and a disabled list means create mode, which uses -1.
-            int tempComapnyId = this.ddlCompany.Enabled ? (ddlCompany.SelectedItem as Company).Id : -1;
+            int editedCompanyId = this.ddlCompany.Enabled ? (ddlCompany.SelectedItem as Company).Id : -1;
             if (_oFacade.InsertUpdateCompany(BuildCompany()))
             {
                 // Clear the cached list so the rebind reloads it and picks up the inserted or
@@ -197,7 +197,7 @@ namespace EPFManager
                 {
                     if (CurrentCompany != null)
                     {
-                        if (CurrentCompany.Id.Equals(tempComapnyId))
+                        if (CurrentCompany.Id.Equals(editedCompanyId))
                         {
                             Label lblCompany = this.ParentForm.Controls.Find("lblCompany", true)[0] as Label;
                             if (lblCompany != null)

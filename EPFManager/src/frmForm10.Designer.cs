@@ -169,7 +169,7 @@ namespace EPFManager
             this.Name = "frmForm10";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form5";
-            this.Load += new System.EventHandler(this.frmForm5_Load);
+            this.Load += new System.EventHandler(this.frmForm10_Load);
             ((System.ComponentModel.ISupportInitialize)(this.employeeDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frm5BindingDatasource)).EndInit();
             this.tlsReportMenu.ResumeLayout(false);

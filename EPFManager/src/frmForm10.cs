@@ -39,7 +39,7 @@ namespace EPFManager
         /// Combos are filled before the first bind because BindData converts their SelectedValue to
         /// month and year numbers.
         /// </summary>
-        private void frmForm5_Load(object sender, EventArgs e)
+        private void frmForm10_Load(object sender, EventArgs e)
     {
       this.BindMonths(ddlMonth);
       this.BindYears(ddlYear);

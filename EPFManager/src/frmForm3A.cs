@@ -105,12 +105,12 @@ namespace EPFManager
         private void BindEmployees(ComboBox _oComboBox)
         {
             InstantiateFacade();
-            List<Employee> Companies = _oFacade.GetEmployees(CompanyId);
-            Employee Company = new Employee();
-            Company.Name = "-- All --";
-            Company.Id = -1;
-            Companies.Insert(0, Company);
-            _oComboBox.DataSource = Companies;
+            List<Employee> employees = _oFacade.GetEmployees(CompanyId);
+            Employee allEmployees = new Employee();
+            allEmployees.Name = "-- All --";
+            allEmployees.Id = -1;
+            employees.Insert(0, allEmployees);
+            _oComboBox.DataSource = employees;
             _oComboBox.DisplayMember = "Name";
             _oComboBox.ValueMember = "Id";
         }

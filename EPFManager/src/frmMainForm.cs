@@ -119,7 +119,7 @@ namespace EPFManager
             lblCompanyId.Text = string.Empty;
             lblProductInfo.Text = string.Empty;
             tmrClock.Start();
-            LoadProdctAndLicenseInfo();
+            LoadProductAndLicenseInfo();
         }
 
         protected void btnCancelHidden_Click(object sender, EventArgs e)
@@ -370,7 +370,7 @@ namespace EPFManager
         /// <summary>
         /// Get the software and its license infomation to display the status bar
         /// </summary>
-        private void LoadProdctAndLicenseInfo()
+        private void LoadProductAndLicenseInfo()
         {
             // An empty UserName means the licence check failed; the form closes itself here during
             // Load, and Main_FormClosing then skips the quit prompt.
@@ -436,8 +436,8 @@ namespace EPFManager
                 // This passes btnCompany as the sender so that the Company button becomes the
                 // checked item before the company screen opens.
                 CleanUp(btnCompany);
-                Form companyDatagrid = new frmCompany(this);
-                companyDatagrid.Show();
+                Form childForm = new frmCompany(this);
+                childForm.Show();
                 result = false;
 
             }

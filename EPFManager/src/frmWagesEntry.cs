@@ -57,27 +57,27 @@ namespace EPFManager
             // plus one, as set in BindEmployeeWages.
             for (int rId = 1; rId < tblWagesEntry.RowCount; rId++)
             {
-                XmlElement element1 = doc.CreateElement("Employee");
+                XmlElement employee = doc.CreateElement("Employee");
                 // The employee Id is read back from the Name of the label in column 0, not from
                 // its text, which shows the employee name.
-                element1.SetAttribute("Id", (tblWagesEntry.GetControlFromPosition(0, rId) as Label).Name);
+                employee.SetAttribute("Id", (tblWagesEntry.GetControlFromPosition(0, rId) as Label).Name);
                 // An unchecked date-of-leaving picker means the employee has not left, so an empty
                 // string is sent instead of the picker's placeholder value.
-                element1.SetAttribute("EndDate", (tblWagesEntry.GetControlFromPosition(5, rId) as DateTimePicker).Checked == true ? (tblWagesEntry.GetControlFromPosition(5, rId) as DateTimePicker).Value.ToShortDateString() : string.Empty);
+                employee.SetAttribute("EndDate", (tblWagesEntry.GetControlFromPosition(5, rId) as DateTimePicker).Checked == true ? (tblWagesEntry.GetControlFromPosition(5, rId) as DateTimePicker).Value.ToShortDateString() : string.Empty);
                 // The reason combo is enabled only while the leaving date is checked. A disabled
                 // combo sends an empty reason even if a value is still selected.
-                element1.SetAttribute("RelieveReasonId", (tblWagesEntry.GetControlFromPosition(6, rId) as ComboBox).Enabled == true ? (tblWagesEntry.GetControlFromPosition(6, rId) as ComboBox).SelectedValue.ToString() : string.Empty);
-                element1.SetAttribute("Salary", (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Text);
-                element1.SetAttribute("EmployeeEPFShare", (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Text);
-                element1.SetAttribute("EmployerEPFShare", (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Text);
-                element1.SetAttribute("EmployerEPSShare", (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox).Text);
-                root.AppendChild(element1);
+                employee.SetAttribute("RelieveReasonId", (tblWagesEntry.GetControlFromPosition(6, rId) as ComboBox).Enabled == true ? (tblWagesEntry.GetControlFromPosition(6, rId) as ComboBox).SelectedValue.ToString() : string.Empty);
+                employee.SetAttribute("Salary", (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Text);
+                employee.SetAttribute("EmployeeEPFShare", (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Text);
+                employee.SetAttribute("EmployerEPFShare", (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Text);
+                employee.SetAttribute("EmployerEPSShare", (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox).Text);
+                root.AppendChild(employee);
             }
 
             string employeeData = doc.OuterXml;
 
-            System.Xml.XmlDocument doc1 = new XmlDocument();
-            XmlElement company = doc1.CreateElement("Company");
+            System.Xml.XmlDocument companyDoc = new XmlDocument();
+            XmlElement company = companyDoc.CreateElement("Company");
             company.SetAttribute("Id", CompanyId.ToString());
             company.SetAttribute("ContributionId", ddlContribution.SelectedValue.ToString());
             company.SetAttribute("CalculationMethodId", ddlCalculationMethod.SelectedValue.ToString());
@@ -101,9 +101,9 @@ namespace EPFManager
                 company.SetAttribute("ChallanDate", "");
             }
 
-            doc1.AppendChild(company); // note: not document.DocumentElement
+            companyDoc.AppendChild(company); // note: not document.DocumentElement
 
-            string companyData = doc1.OuterXml;
+            string companyData = companyDoc.OuterXml;
 
             InstantiateFacade();
             bool isSaved = _oFacade.InsertUpdateEmployeesMonthlyWages(companyData, employeeData, Convert.ToInt32(ddlMonth.SelectedValue), Convert.ToInt32(ddlYear.SelectedValue));
