@@ -122,7 +122,7 @@ namespace EPFManager
                 Label lblCompany = this.ParentForm.Controls.Find("lblCompany", true)[0] as Label;
                 if (lblCompany != null && lblCompany.Text.Trim() != string.Empty)
                 {
-                    _CompanyName = lblCompany.Text; ;
+                    _CompanyName = lblCompany.Text;
                 }
                 return _CompanyName;
             }
@@ -690,9 +690,7 @@ namespace EPFManager
             }
             // The result always ends in "Rupees Paisa only" with no paisa amount in between,
             // whatever the decimal part was.
-            string Rupees = text.ToString() + "Rupees ";
-            string Paisa = "Paisa ";
-            return Rupees + Paisa + "only";
+            return text.ToString() + "Rupees Paisa only";
         }
 
         private static string[] onesMapping = new[] { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };

@@ -15,7 +15,7 @@ namespace EPFManager
         public frmForm3A(frmMain parent)
         {
             InitializeComponent();
-            this.MdiParent = (Form)parent;
+            this.MdiParent = parent;
             this.frmMain = parent;
         }
 
@@ -93,10 +93,6 @@ namespace EPFManager
 
             tlsReportMenu.Enabled = true;
             lblError.Text = string.Empty;
-
-            tlsReportMenu.Enabled = true;
-            lblError.Text = string.Empty;
-
         }
 
         /// <summary>

@@ -406,22 +406,22 @@ namespace EPFManager
                     // Exactly one item, the one that raised the click, ends up checked.
                     if (sender.Equals(menu))
                     {
-                        ((menu as ToolStripButton)).Checked = true;
+                        (menu as ToolStripButton).Checked = true;
                     }
                     else
                     {
-                        ((menu as ToolStripButton)).Checked = false;
+                        (menu as ToolStripButton).Checked = false;
                     }
                 }
                 if (menu.GetType().Name == typeof(ToolStripMenuItem).Name)
                 {
                     if (sender.Equals(menu))
                     {
-                        ((menu as ToolStripMenuItem)).Checked = true;
+                        (menu as ToolStripMenuItem).Checked = true;
                     }
                     else
                     {
-                        ((menu as ToolStripMenuItem)).Checked = false;
+                        (menu as ToolStripMenuItem).Checked = false;
                     }
                 }
             }

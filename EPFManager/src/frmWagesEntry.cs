@@ -81,15 +81,15 @@ namespace EPFManager
             company.SetAttribute("Id", CompanyId.ToString());
             company.SetAttribute("ContributionId", ddlContribution.SelectedValue.ToString());
             company.SetAttribute("CalculationMethodId", ddlCalculationMethod.SelectedValue.ToString());
-            company.SetAttribute("Total", txtTotal.Text.ToString());
-            company.SetAttribute("AccountNo1", txtAcNo1.Text.ToString());
-            company.SetAttribute("AccountNo1Employee", txtAccountNo1Employee.Text.ToString());
-            company.SetAttribute("AccountNo1Employer", txtAccountNo1Employer.Text.ToString());
-            company.SetAttribute("AccountNo2", txtAcNo2.Text.ToString());
-            company.SetAttribute("AccountNo10", txtAcNo10.Text.ToString());
-            company.SetAttribute("AccountNo21", txtAcNo21.Text.ToString());
-            company.SetAttribute("AccountNo22", txtAcNo22.Text.ToString());
-            company.SetAttribute("ChallanTotal", txtChallanTotal.Text.ToString());
+            company.SetAttribute("Total", txtTotal.Text);
+            company.SetAttribute("AccountNo1", txtAcNo1.Text);
+            company.SetAttribute("AccountNo1Employee", txtAccountNo1Employee.Text);
+            company.SetAttribute("AccountNo1Employer", txtAccountNo1Employer.Text);
+            company.SetAttribute("AccountNo2", txtAcNo2.Text);
+            company.SetAttribute("AccountNo10", txtAcNo10.Text);
+            company.SetAttribute("AccountNo21", txtAcNo21.Text);
+            company.SetAttribute("AccountNo22", txtAcNo22.Text);
+            company.SetAttribute("ChallanTotal", txtChallanTotal.Text);
             // An unchecked challan date is saved as an empty attribute. BindData then shows the
             // last day of the month as an unchecked placeholder.
             if (dtpChalanDate.Checked)
@@ -402,11 +402,7 @@ namespace EPFManager
                 lblReason.Font = BoldFont(lblReason.Font);
                 tblWagesEntry.Controls.Add(lblReason, 6, 0);
 
-                Size size = new Size
-                {
-                    Width = tblWagesEntry.Width
-                };
-                tblWagesEntry.MaximumSize = size;
+                tblWagesEntry.MaximumSize = new Size(tblWagesEntry.Width, 0);
 
                 // One extra row holds the header labels.
                 tblWagesEntry.RowCount = _oEmployeeWagesData.Tables[1].Rows.Count + 1;
@@ -543,7 +539,7 @@ namespace EPFManager
         /// </summary>
         private void PopulateEmployeeEmployerShares(bool isChange, int rowId)
         {
-            if (tblWagesEntry.GetControlFromPosition(1, rowId) as NumericTextBox is NumericTextBox && (tblWagesEntry.GetControlFromPosition(1, rowId) as NumericTextBox).Text != string.Empty)
+            if (tblWagesEntry.GetControlFromPosition(1, rowId) is NumericTextBox && (tblWagesEntry.GetControlFromPosition(1, rowId) as NumericTextBox).Text != string.Empty)
             {
                 Decimal wage = (tblWagesEntry.GetControlFromPosition(1, rowId) as NumericTextBox).Value;
                 Boolean isPhysicallyDisabled = Convert.ToBoolean((tblWagesEntry.GetControlFromPosition(1, rowId) as NumericTextBox).Name);
@@ -661,7 +657,7 @@ namespace EPFManager
                 // column 4.
                 for (int rId = 1; rId < tblWagesEntry.RowCount; rId++)
                 {
-                    if (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox is NumericTextBox && (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Text != string.Empty)
+                    if (tblWagesEntry.GetControlFromPosition(1, rId) is NumericTextBox && (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Text != string.Empty)
                     {
                         total += (tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Value;
                         Boolean isPhysicallyDisabled = Convert.ToBoolean((tblWagesEntry.GetControlFromPosition(1, rId) as NumericTextBox).Name);
@@ -685,18 +681,18 @@ namespace EPFManager
                         }
                     }
 
-                    if (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox is NumericTextBox && (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Text != string.Empty)
+                    if (tblWagesEntry.GetControlFromPosition(2, rId) is NumericTextBox && (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Text != string.Empty)
                     {
                         eob += (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Value;
                         eepf += (tblWagesEntry.GetControlFromPosition(2, rId) as NumericTextBox).Value;
                     }
 
-                    if (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox is NumericTextBox && (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Text != string.Empty)
+                    if (tblWagesEntry.GetControlFromPosition(3, rId) is NumericTextBox && (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Text != string.Empty)
                     {
                         eob += (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Value;
                         eeps += (tblWagesEntry.GetControlFromPosition(3, rId) as NumericTextBox).Value;
                     }
-                    if (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox is NumericTextBox && (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox).Text != string.Empty)
+                    if (tblWagesEntry.GetControlFromPosition(4, rId) is NumericTextBox && (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox).Text != string.Empty)
                     {
                         edli += (tblWagesEntry.GetControlFromPosition(4, rId) as NumericTextBox).Value;
                     }
