@@ -2,7 +2,7 @@ namespace EPFManagerLibrary
 {
     /// <summary>
     /// Holds one set of contribution rates and limits; IsDefault flags one set among the stored
-    /// ones. Property names are kept as spelled.
+    /// ones.
     /// </summary>
     public class Contribution
     {

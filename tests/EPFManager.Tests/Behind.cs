@@ -14,9 +14,9 @@ using Xunit;
 namespace EPFManager.Tests
 {
     /// <summary>
-    /// Reaches the screens behind the licence check the way PLAN.md describes: the real frmMain
-    /// on a fresh database, its licence message answered, a test-made licence put in its place,
-    /// and modal boxes and save dialogs answered by clicking their buttons.
+    /// Reaches the screens behind the licence check: the real frmMain on a fresh database, its
+    /// licence message answered, a test-made licence put in its place, and modal boxes and save
+    /// dialogs answered by clicking their buttons.
     /// </summary>
     internal static class Behind
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace EPFManager.Tests
 {
     /// <summary>
-    /// The data rules the jobs rest on, through the Facade on a fresh copy of the built database
+    /// The data rules the screens rest on, through the Facade on a fresh copy of the built database
     /// holding the sample data.
     /// </summary>
     public class DataAccessTests : IDisposable
