@@ -273,22 +273,22 @@ namespace EPFManager
             _oListBox.ValueMember = "Id";
         }
 
-        protected void BindEPFOffices(ComboBox _oListBox)
+        protected void BindEPFOffices(ComboBox _oComboBox)
         {
-            _oListBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            _oComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             GetAllEPFOffice();
-            _oListBox.DataSource = _oEPFOffices;
-            _oListBox.DisplayMember = "Name";
-            _oListBox.ValueMember = "Id";
+            _oComboBox.DataSource = _oEPFOffices;
+            _oComboBox.DisplayMember = "Name";
+            _oComboBox.ValueMember = "Id";
         }
 
-        protected void BindContributions(ComboBox _oListBox)
+        protected void BindContributions(ComboBox _oComboBox)
         {
-            _oListBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            _oComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             GetAllContributions();
-            _oListBox.DataSource = _oContributions;
-            _oListBox.DisplayMember = "Name";
-            _oListBox.ValueMember = "Id";
+            _oComboBox.DataSource = _oContributions;
+            _oComboBox.DisplayMember = "Name";
+            _oComboBox.ValueMember = "Id";
         }
 
         protected void BindContributions(ListBox _oListBox)
@@ -300,13 +300,13 @@ namespace EPFManager
         }
 
 
-        protected void BindCalculationMethods(ComboBox _oListBox)
+        protected void BindCalculationMethods(ComboBox _oComboBox)
         {
-            _oListBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            _oComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             GetCalculationMethods();
-            _oListBox.DataSource = _oCalculationMethodMaster;
-            _oListBox.DisplayMember = "Name";
-            _oListBox.ValueMember = "Id";
+            _oComboBox.DataSource = _oCalculationMethodMaster;
+            _oComboBox.DisplayMember = "Name";
+            _oComboBox.ValueMember = "Id";
         }
 
         /// <summary>

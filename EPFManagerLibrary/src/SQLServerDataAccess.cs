@@ -361,25 +361,25 @@ namespace EPFManagerLibrary
         /// </summary>
         private List<NameValue> BuildNameValue()
         {
-            List<NameValue> lNameValueCode = new List<NameValue>();
+            List<NameValue> lNameValue = new List<NameValue>();
             if (_oSqlDataReader != null)
             {
                 while (_oSqlDataReader.Read())
                 {
-                    NameValue oNameValueCode = new NameValue();
+                    NameValue oNameValue = new NameValue();
                     if (_oSqlDataReader["Id"] != DBNull.Value)
                     {
-                        oNameValueCode.Id = Convert.ToInt32(_oSqlDataReader["Id"]);
+                        oNameValue.Id = Convert.ToInt32(_oSqlDataReader["Id"]);
                     }
                     if (_oSqlDataReader["Name"] != DBNull.Value)
                     {
-                        oNameValueCode.Name = _oSqlDataReader["Name"].ToString();
+                        oNameValue.Name = _oSqlDataReader["Name"].ToString();
                     }
-                    lNameValueCode.Add(oNameValueCode);
+                    lNameValue.Add(oNameValue);
                 }
                 _oSqlDataReader.Close();
             }
-            return lNameValueCode;
+            return lNameValue;
         }
 
         /// <summary>

@@ -327,7 +327,7 @@ namespace EPFManagerLibrary
         }
         private List<NameValueCode> BuildNameValueCode()
         {
-            List<NameValueCode> lNameValue = new List<NameValueCode>();
+            List<NameValueCode> lNameValueCode = new List<NameValueCode>();
 
             if (_oSQLiteDataReader != null)
             {
@@ -335,24 +335,24 @@ namespace EPFManagerLibrary
                 {
                     while (_oSQLiteDataReader.Read())
                     {
-                        NameValueCode oNameValue = new NameValueCode();
+                        NameValueCode oNameValueCode = new NameValueCode();
 
                         if (_oSQLiteDataReader["Id"] != DBNull.Value)
-                            oNameValue.Id = Convert.ToInt32(_oSQLiteDataReader["Id"]);
+                            oNameValueCode.Id = Convert.ToInt32(_oSQLiteDataReader["Id"]);
 
                         if (_oSQLiteDataReader["Name"] != DBNull.Value)
-                            oNameValue.Name = _oSQLiteDataReader["Name"].ToString();
+                            oNameValueCode.Name = _oSQLiteDataReader["Name"].ToString();
 
                         if (_oSQLiteDataReader["Code"] != DBNull.Value)
-                            oNameValue.Code = _oSQLiteDataReader["Code"].ToString();
+                            oNameValueCode.Code = _oSQLiteDataReader["Code"].ToString();
 
-                        lNameValue.Add(oNameValue);
+                        lNameValueCode.Add(oNameValueCode);
                     }
                 }
                 _oSQLiteDataReader.Close();
             }
 
-            return lNameValue;
+            return lNameValueCode;
         }
         private List<NameValue> BuildNameValue()
         {
