@@ -290,7 +290,7 @@ namespace EPFManager
             this.btnForm12A.Name = "btnForm12A";
             this.btnForm12A.Size = new System.Drawing.Size(141, 22);
             this.btnForm12A.Text = "Form 12A";
-            this.btnForm12A.Click += new System.EventHandler(this.btnForm12_Click);
+            this.btnForm12A.Click += new System.EventHandler(this.btnForm12A_Click);
             // 
             // btnForm5
             // 

@@ -209,7 +209,7 @@ namespace EPFManager
             }
         }
 
-        private void btnForm12_Click(object sender, EventArgs e)
+        private void btnForm12A_Click(object sender, EventArgs e)
         {
             if (CheckCompanySelection())
             {

@@ -123,7 +123,7 @@ namespace EPFManager
         /// The reason combo always sits one column to the right of its date picker, in column 6
         /// beside column 5. Checking or unchecking the date turns the reason on or off to match.
         /// </summary>
-        private void txtDateLeft_ValueChanged(object sender, EventArgs e)
+        private void dtpDateLeft_ValueChanged(object sender, EventArgs e)
         {
             TableLayoutPanelCellPosition oCellPosition = tblWagesEntry.GetCellPosition(sender as DateTimePicker);
             (tblWagesEntry.GetControlFromPosition(oCellPosition.Column + 1, oCellPosition.Row) as ComboBox).Enabled = (tblWagesEntry.GetControlFromPosition(oCellPosition.Column, oCellPosition.Row) as DateTimePicker).Checked;
@@ -480,7 +480,7 @@ namespace EPFManager
                     // a past month, back onto the nearest bound.
                     dtpDateLeft.MaxDate = new DateTime(Convert.ToInt32(ddlYear.SelectedValue), Convert.ToInt32(ddlMonth.SelectedValue), DateTime.DaysInMonth(Convert.ToInt32(ddlYear.SelectedValue), Convert.ToInt32(ddlMonth.SelectedValue)));
                     dtpDateLeft.MinDate = new DateTime(Convert.ToInt32(ddlYear.SelectedValue), Convert.ToInt32(ddlMonth.SelectedValue), 1);
-                    dtpDateLeft.ValueChanged += new EventHandler(this.txtDateLeft_ValueChanged);
+                    dtpDateLeft.ValueChanged += new EventHandler(this.dtpDateLeft_ValueChanged);
                     tblWagesEntry.Controls.Add(dtpDateLeft, 5, i);
 
                     ComboBox ddlReason = new ComboBox();
