@@ -119,7 +119,7 @@ namespace EPFManager
             lblCompanyId.Text = string.Empty;
             lblProductInfo.Text = string.Empty;
             tmrClock.Start();
-            LoadProductAndLicenseInfo();
+            LoadProdctAndLicenseInfo();
         }
 
         protected void btnCancelHidden_Click(object sender, EventArgs e)
@@ -370,7 +370,7 @@ namespace EPFManager
         /// <summary>
         /// Get the software and its license infomation to display the status bar
         /// </summary>
-        private void LoadProductAndLicenseInfo()
+        private void LoadProdctAndLicenseInfo()
         {
             // An empty UserName means the licence check failed; the form closes itself here during
             // Load, and Main_FormClosing then skips the quit prompt.
